@@ -151,10 +151,9 @@ namespace Avatar
         private void FrmMain_KeyDown(object sender, KeyEventArgs e)
         {
             //ESC 退窗口化
-            if (e.KeyCode == Keys.Escape)
+            if (e.KeyCode == Keys.Escape && FormBorderStyle == FormBorderStyle.None)
             {
-                // Escape shares the double-click toggle, so it also switches from windowed to full
-                // screen.
+                // Escape only leaves full screen (borderless), through the double-click toggle.
                 FrmMain_DoubleClick(sender, e);
             }
 
@@ -167,7 +166,6 @@ namespace Avatar
                     // This swaps the "准备" prefix written by OpenPrizeTask for "正在", so the round
                     // line reads as running without being rebuilt.
                     lblCurrentPrize.Text = lblCurrentPrize.Text.Replace("准备", "正在");
-                    AHelper.CurGameStatus = GameStatus.GameGoing;
                     // The employee and preset lists are reloaded at the start of every round,
                     // before the empty check, so edits made between rounds are used.
                     AHelper.GetEmployeeList();
@@ -191,6 +189,9 @@ namespace Avatar
                     }
                     else
                     {                        
+                        // GameGoing is set only here, when the round really starts; with no names the
+                        // status stays GamePrepare, so the next Space starts the round.
+                        AHelper.CurGameStatus = GameStatus.GameGoing;
                         AHelper.PlayMusic_Going();
                         tmrFlash.Enabled = true;
                         //自动停止 用定时器 停止动画 展示中奖用户
@@ -772,7 +773,7 @@ namespace Avatar
 
             for (int i = 0; i < list.Count; i++)
             {
-                int m = rd.Next(list.Count - 1);
+                int m = rd.Next(list.Count);
                 string tem = list[i];
                 list[i] = list[m];
                 list[m] = tem;

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Avatar;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Runs the program as a user would: a fresh start in an empty folder, the main window shown, each
+/// modal dialog answered in turn by the test.
+/// </summary>
+public abstract class App : IDisposable
+{
+    readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+    readonly HashSet<Form> seen = new HashSet<Form>();
+    readonly List<string> unexpected = new List<string>();
+    readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+    protected FrmMain main;
+
+    protected App()
+    {
+        foreach (string file in new[] { IniHelper.FilePath, DBHelper.DbPath, Path.Combine(Application.StartupPath, "Error.log") })
+            File.Delete(file);
+        if (Directory.Exists(Path.Combine(Application.StartupPath, AHelper.PATH_BACKGROUND)))
+            Directory.Delete(Path.Combine(Application.StartupPath, AHelper.PATH_BACKGROUND), true);
+        timer.Tick += delegate { Answer(); };
+        timer.Start();
+    }
+
+    /// <summary>
+    /// Starts the program; unregistered, it opens the registration dialog, which is closed.
+    /// </summary>
+    protected FrmMain Start()
+    {
+        if (main != null) main.Close();
+        AHelper.CurGameStatus = GameStatus.GamePause;
+        Expect(f => Assert.IsType<FrmRegMachine>(f).Close());
+        main = new FrmMain();
+        main.Show();
+        Pump(() => answers.Count == 0);
+        return main;
+    }
+
+    /// <summary>
+    /// The next modal dialogs get these answers, in order.
+    /// </summary>
+    protected void Expect(params Action<Form>[] actions)
+    {
+        foreach (Action<Form> action in actions) answers.Enqueue(action);
+    }
+
+    protected static Action<Form> Reply(DialogResult result)
+    {
+        return f => f.DialogResult = result;
+    }
+
+    void Answer()
+    {
+        Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+        if (modal == null || !seen.Add(modal)) return;
+        if (answers.Count == 0)
+        {
+            unexpected.Add(modal.Text);
+            modal.BeginInvoke((Action)modal.Close);
+            return;
+        }
+        Action<Form> action = answers.Dequeue();
+        modal.BeginInvoke((Action)(() => action(modal)));
+    }
+
+    /// <summary>
+    /// Runs the message loop until the condition holds.
+    /// </summary>
+    protected static void Pump(Func<bool> until, int seconds = 20)
+    {
+        DateTime end = DateTime.Now.AddSeconds(seconds);
+        while (!until())
+        {
+            Assert.True(DateTime.Now < end, "timed out");
+            Application.DoEvents();
+            Thread.Sleep(5);
+        }
+    }
+
+    /// <summary>
+    /// Calls a handler of the program's own, as the event that it is wired to does.
+    /// </summary>
+    protected static void Raise(object target, string handler, EventArgs e)
+    {
+        target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new[] { target, e });
+    }
+
+    protected static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+    }
+
+    protected void Key(Keys key)
+    {
+        Raise(main, "FrmMain_KeyDown", new KeyEventArgs(key));
+    }
+
+    public void Dispose()
+    {
+        Pump(() => answers.Count == 0);
+        timer.Dispose();
+        if (main != null) main.Close();
+        Assert.Empty(unexpected);
+    }
+}
