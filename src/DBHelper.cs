@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Data;
 using System.IO;
@@ -59,15 +60,15 @@ namespace Avatar
         }
 
         /// <summary>
-        /// 把编辑过的表（由 select 语句取得）的增、改、删写回数据库
+        /// 执行一条语句；args 依次对应 SQL 中的 @p0、@p1 ...，null 存为 NULL
         /// </summary>
-        public static void Save(DataTable dt, string select)
+        public static void Execute(string sql, params object[] args)
         {
             using (SqliteConnection conn = Open())
-            using (SqliteDataAdapter adapter = new SqliteDataAdapter(select, conn))
-            using (new SqliteCommandBuilder(adapter))
+            using (SqliteCommand cmd = new SqliteCommand(sql, conn))
             {
-                adapter.Update(dt);
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
             }
         }
     }

@@ -2,72 +2,97 @@ namespace Avatar
 {
     partial class FrmEmployee
     {
-        private System.Windows.Forms.DataGridView gridEmployee;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colNumber;
-        private System.Windows.Forms.DataGridViewComboBoxColumn colVipPrizeId;
+        private System.Windows.Forms.ListBox lstEmployee;
+        private System.Windows.Forms.Label lblNumber;
+        private System.Windows.Forms.TextBox txtNumber;
+        private System.Windows.Forms.Label lblPrize;
+        private System.Windows.Forms.ComboBox cboPrize;
+        private System.Windows.Forms.Button btnAdd;
+        private System.Windows.Forms.Button btnChange;
         private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnSave;
 
         private void InitializeComponent()
         {
-            this.gridEmployee = new System.Windows.Forms.DataGridView();
-            this.colNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colVipPrizeId = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.lstEmployee = new System.Windows.Forms.ListBox();
+            this.lblNumber = new System.Windows.Forms.Label();
+            this.txtNumber = new System.Windows.Forms.TextBox();
+            this.lblPrize = new System.Windows.Forms.Label();
+            this.cboPrize = new System.Windows.Forms.ComboBox();
+            this.btnAdd = new System.Windows.Forms.Button();
+            this.btnChange = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.gridEmployee)).BeginInit();
             this.SuspendLayout();
             // 
-            // gridEmployee
+            // lstEmployee
             // 
-            this.gridEmployee.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-            | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridEmployee.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.colNumber, this.colVipPrizeId });
-            this.gridEmployee.Location = new System.Drawing.Point(12, 12);
-            this.gridEmployee.Name = "gridEmployee";
-            this.gridEmployee.Size = new System.Drawing.Size(460, 380);
+            this.lstEmployee.Location = new System.Drawing.Point(12, 12);
+            this.lstEmployee.Size = new System.Drawing.Size(300, 420);
+            this.lstEmployee.SelectedIndexChanged += new System.EventHandler(this.lstEmployee_SelectedIndexChanged);
             // 
-            // colNumber
+            // lblNumber
             // 
-            this.colNumber.DataPropertyName = "Number";
-            this.colNumber.HeaderText = "姓名 / 编号";
-            this.colNumber.Name = "colNumber";
-            this.colNumber.Width = 200;
+            this.lblNumber.Location = new System.Drawing.Point(330, 15);
+            this.lblNumber.Size = new System.Drawing.Size(200, 20);
+            this.lblNumber.Text = "姓名 / 编号";
             // 
-            // colVipPrizeId
+            // txtNumber
             // 
-            this.colVipPrizeId.DataPropertyName = "VipPrizeId";
-            this.colVipPrizeId.HeaderText = "指定中奖";
-            this.colVipPrizeId.Name = "colVipPrizeId";
-            this.colVipPrizeId.Width = 200;
+            this.txtNumber.Location = new System.Drawing.Point(330, 38);
+            this.txtNumber.Size = new System.Drawing.Size(200, 25);
+            // 
+            // lblPrize
+            // 
+            this.lblPrize.Location = new System.Drawing.Point(330, 75);
+            this.lblPrize.Size = new System.Drawing.Size(200, 20);
+            this.lblPrize.Text = "指定中奖";
+            // 
+            // cboPrize
+            // 
+            this.cboPrize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPrize.Location = new System.Drawing.Point(330, 98);
+            this.cboPrize.Size = new System.Drawing.Size(200, 25);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(330, 145);
+            this.btnAdd.Size = new System.Drawing.Size(200, 32);
+            this.btnAdd.Text = "添加";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnChange
+            // 
+            this.btnChange.Location = new System.Drawing.Point(330, 185);
+            this.btnChange.Size = new System.Drawing.Size(200, 32);
+            this.btnChange.Text = "修改选中的人";
+            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             // 
             // btnDelete
             // 
-            this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDelete.Location = new System.Drawing.Point(262, 405);
-            this.btnDelete.Size = new System.Drawing.Size(100, 32);
-            this.btnDelete.Text = "删除";
+            this.btnDelete.Location = new System.Drawing.Point(330, 225);
+            this.btnDelete.Size = new System.Drawing.Size(200, 32);
+            this.btnDelete.Text = "删除选中的人";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
-            // 
-            // btnSave
-            // 
-            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSave.Location = new System.Drawing.Point(372, 405);
-            this.btnSave.Size = new System.Drawing.Size(100, 32);
-            this.btnSave.Text = "保存";
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // FrmEmployee
             // 
-            this.ClientSize = new System.Drawing.Size(484, 450);
-            this.Controls.Add(this.gridEmployee);
+            this.AcceptButton = this.btnAdd;
+            this.ClientSize = new System.Drawing.Size(550, 450);
+            this.Controls.Add(this.lstEmployee);
+            this.Controls.Add(this.lblNumber);
+            this.Controls.Add(this.txtNumber);
+            this.Controls.Add(this.lblPrize);
+            this.Controls.Add(this.cboPrize);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnChange);
             this.Controls.Add(this.btnDelete);
-            this.Controls.Add(this.btnSave);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "FrmEmployee";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "第 3 步——设置名单";
-            ((System.ComponentModel.ISupportInitialize)(this.gridEmployee)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Text;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace Avatar
@@ -11,9 +10,6 @@ namespace Avatar
     /// </summary>
     public partial class FrmEmployee : XtraForm
     {
-        const string SELECT = " select Id, Number, VipPrizeId from tb_Employee ";
-        readonly DataTable dt;
-
         public FrmEmployee()
         {
             InitializeComponent();
@@ -23,27 +19,57 @@ namespace Avatar
             DataRow none = prizes.NewRow();
             none["Title"] = "（不指定）";
             prizes.Rows.InsertAt(none, 0);
-            colVipPrizeId.DataSource = prizes;
-            colVipPrizeId.DisplayMember = "Title";
-            colVipPrizeId.ValueMember = "Id";
+            cboPrize.DataSource = prizes;
+            cboPrize.DisplayMember = "Title";
+            cboPrize.ValueMember = "Id";
 
-            dt = DBHelper.GetDataTable(new StringBuilder(SELECT));
-            dt.Columns["Number"].DefaultValue = "";
-            gridEmployee.DataSource = dt;
-            gridEmployee.Columns["Id"].Visible = false;
+            LoadEmployee();
+        }
+
+        void LoadEmployee()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" select e.Id, e.Number, e.VipPrizeId,                                  ");
+            sb.Append("        e.Number || ifnull('  【指定：' || p.Title || '】', '') as Display ");
+            sb.Append(" from tb_Employee e                                                      ");
+            sb.Append(" left join tb_Prize p on p.Id = e.VipPrizeId                             ");
+            sb.Append(" order by e.Id                                                           ");
+            lstEmployee.DisplayMember = "Display";
+            lstEmployee.DataSource = DBHelper.GetDataTable(sb);
+        }
+
+        DataRowView CurrentEmployee
+        {
+            get { return lstEmployee.SelectedItem as DataRowView; }
+        }
+
+        private void lstEmployee_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (CurrentEmployee == null) return;
+            txtNumber.Text = CurrentEmployee["Number"].ToString();
+            cboPrize.SelectedValue = CurrentEmployee["VipPrizeId"];
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            if (txtNumber.Text.Trim() == "") return;
+            DBHelper.Execute(" insert into tb_Employee (Number, VipPrizeId) values (@p0, @p1) ", txtNumber.Text.Trim(), cboPrize.SelectedValue);
+            LoadEmployee();
+            txtNumber.Text = "";
+        }
+
+        private void btnChange_Click(object sender, EventArgs e)
+        {
+            if (CurrentEmployee == null || txtNumber.Text.Trim() == "") return;
+            DBHelper.Execute(" update tb_Employee set Number = @p0, VipPrizeId = @p1 where Id = @p2 ", txtNumber.Text.Trim(), cboPrize.SelectedValue, CurrentEmployee["Id"]);
+            LoadEmployee();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (gridEmployee.CurrentRow != null && !gridEmployee.CurrentRow.IsNewRow) gridEmployee.Rows.Remove(gridEmployee.CurrentRow);
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-            gridEmployee.EndEdit();
-            BindingContext[dt].EndCurrentEdit();
-            DBHelper.Save(dt, SELECT);
-            Close();
+            if (CurrentEmployee == null) return;
+            DBHelper.Execute(" delete from tb_Employee where Id = @p0 ", CurrentEmployee["Id"]);
+            LoadEmployee();
         }
     }
 }

@@ -19,7 +19,7 @@ public abstract class App : IDisposable
     readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
     readonly HashSet<Form> seen = new HashSet<Form>();
     readonly List<string> unexpected = new List<string>();
-    readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+    System.Windows.Forms.Timer timer;
     protected FrmMain main;
 
     protected App()
@@ -28,8 +28,6 @@ public abstract class App : IDisposable
             File.Delete(file);
         if (Directory.Exists(Path.Combine(Application.StartupPath, AHelper.PATH_BACKGROUND)))
             Directory.Delete(Path.Combine(Application.StartupPath, AHelper.PATH_BACKGROUND), true);
-        timer.Tick += delegate { Answer(); };
-        timer.Start();
     }
 
     /// <summary>
@@ -52,6 +50,11 @@ public abstract class App : IDisposable
     protected void Expect(params Action<Form>[] actions)
     {
         foreach (Action<Form> action in actions) answers.Enqueue(action);
+        if (timer != null) return;
+        // Created on the thread that runs the program, whose message loop fires it.
+        timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += delegate { Answer(); };
+        timer.Start();
     }
 
     protected static Action<Form> Reply(DialogResult result)
@@ -109,7 +112,7 @@ public abstract class App : IDisposable
     {
         Pump(() => answers.Count == 0);
         timer.Dispose();
-        if (main != null) main.Close();
+        if (main != null) main.Dispose();
         Assert.Empty(unexpected);
     }
 }

@@ -20,6 +20,7 @@ public class StartTests : App
         Assert.Equal(64, main.lblTitle.Top);
         Assert.InRange(main.lblTitle.Left * 2 + main.lblTitle.Width - main.Width, -1, 1);
         Assert.NotNull(main.BackgroundImage);
+        Assert.Equal(PlayStates.Playing, BASSHelper.PlayState);
     }
 
     [Fact]
@@ -34,7 +35,10 @@ public class StartTests : App
         Assert.Equal(11, menu.Items.OfType<ToolStripMenuItem>().Count());
         Assert.Equal("抽奖 4 步骤", menu.Items[0].Text);
 
+        // The exit is cancelled once asked for, so that the message loop goes on for the other tests.
+        CloseReason reason = CloseReason.None;
+        main.FormClosing += (s, e) => { reason = e.CloseReason; e.Cancel = true; };
         menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "退出软件").PerformClick();
-        Pump(() => main.IsDisposed);
+        Assert.Equal(CloseReason.ApplicationExitCall, reason);
     }
 }
