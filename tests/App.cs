@@ -35,7 +35,7 @@ public abstract class App : IDisposable
     /// </summary>
     protected FrmMain Start()
     {
-        if (main != null) main.Close();
+        Close();
         AHelper.CurGameStatus = GameStatus.GamePause;
         Expect(f => Assert.IsType<FrmRegMachine>(f).Close());
         main = new FrmMain();
@@ -103,16 +103,35 @@ public abstract class App : IDisposable
         return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
 
+    /// <summary>
+    /// Raises a control's own event, as a click or a move of the mouse does.
+    /// </summary>
+    protected static void Fire(Control control, string on, EventArgs e)
+    {
+        typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+    }
+
     protected void Key(Keys key)
     {
         Raise(main, "FrmMain_KeyDown", new KeyEventArgs(key));
+    }
+
+    /// <summary>
+    /// Closes the program; its timers, which a real exit ends, are stopped.
+    /// </summary>
+    void Close()
+    {
+        if (main == null) return;
+        foreach (string name in new[] { "tmrFlash", "tmrStop", "tmrScrollLucky" }) Field<System.Windows.Forms.Timer>(main, name).Enabled = false;
+        main.Close();
+        main.Dispose();
     }
 
     public void Dispose()
     {
         Pump(() => answers.Count == 0);
         timer.Dispose();
-        if (main != null) main.Dispose();
+        Close();
         Assert.Empty(unexpected);
     }
 }

@@ -1,10 +1,13 @@
+using System;
 using System.Collections;
+using System.IO;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Avatar;
+using DevExpress.XtraBars;
 using Xunit;
 
 public class DrawTests : App
@@ -78,5 +81,78 @@ public class DrawTests : App
         AddPrizesAndNames();
         Start();
         DrawAll(false);
+    }
+
+    [Fact]
+    public void ResultsScrollPauseOnHoverAreExportedAndClearedAfterTwoConfirmations()
+    {
+        IniHelper.WriteInt("Main", "StopInterval", 100);
+        AddPrizesAndNames();
+        Start();
+        DrawAll(true);
+
+        // All results, prize by prize in the order drawn, each over its winners.
+        string text = main.lblLucky.Text;
+        Assert.True(text.IndexOf("三等奖  水杯") < text.IndexOf("二等奖  手机") && text.IndexOf("二等奖  手机") < text.IndexOf("一等奖  电脑\nN01"));
+        int top = main.lblLucky.Top;
+        Pump(() => main.lblLucky.Top < top - 2);
+        Raise(main, "lblLucky_MouseHover", EventArgs.Empty);
+        top = main.lblLucky.Top;
+        DateTime until = DateTime.Now.AddMilliseconds(200);
+        Pump(() => DateTime.Now > until);
+        Assert.Equal(top, main.lblLucky.Top);
+
+        // Export: every winner with their prize, to the file chosen.
+        string csv = Path.Combine(Application.StartupPath, "lucky.csv");
+        File.Delete(csv);
+        Expect(f =>
+        {
+            All(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".csv")).Text = csv;
+            All(f).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        }, Reply(DialogResult.OK));
+        Raise(main, "barBtnExportLucky_ItemClick", new ItemClickEventArgs(null));
+        string[] lines = File.ReadAllLines(csv);
+        Assert.Equal(9, lines.Length);
+        Assert.Contains("\"一等奖\",\"电脑\",\"N01\"", lines);
+
+        // No to either confirmation keeps the winners; two Yes clear them and start again.
+        Expect(Reply(DialogResult.No));
+        Raise(main, "barBtnCleanLucky_ItemClick", new ItemClickEventArgs(null));
+        Expect(Reply(DialogResult.Yes), Reply(DialogResult.No));
+        Raise(main, "barBtnCleanLucky_ItemClick", new ItemClickEventArgs(null));
+        Assert.Equal(8, Winners().Count);
+        Expect(Reply(DialogResult.Yes), Reply(DialogResult.Yes), Reply(DialogResult.OK));
+        Raise(main, "barBtnCleanLucky_ItemClick", new ItemClickEventArgs(null));
+        Assert.Empty(Winners());
+        Assert.Equal(GameStatus.GamePrepare, AHelper.CurGameStatus);
+        Assert.StartsWith("准备抽取 三等奖", Field<Control>(main, "lblCurrentPrize").Text);
+        Key(Keys.Space);
+        Assert.Empty(Flash.AllLuckyList);
+    }
+
+    static IEnumerable<Control> All(Control parent)
+    {
+        foreach (Control c in parent.Controls)
+        {
+            yield return c;
+            foreach (Control child in All(c)) yield return child;
+        }
+    }
+
+    /// <summary>
+    /// The shuffle of a round's winners leaves either of two names first.
+    /// </summary>
+    [Fact]
+    public void ShuffleCanLeaveEitherOfTwoNamesFirst()
+    {
+        Start();
+        HashSet<string> first = new HashSet<string>();
+        for (int i = 0; i < 60; i++)
+        {
+            List<string> list = new List<string> { "A", "VIP" };
+            main.GetType().GetMethod("RandomList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { list });
+            first.Add(list[0]);
+        }
+        Assert.Equal(2, first.Count);
     }
 }
