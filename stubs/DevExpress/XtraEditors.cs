@@ -67,6 +67,20 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>
+        /// The text is drawn clipped to the label, so that a line taller than the label still shows in part.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap))
+            using (Brush brush = new SolidBrush(ForeColor))
+            {
+                format.Alignment = TextAlign == ContentAlignment.TopCenter ? StringAlignment.Center
+                    : TextAlign == ContentAlignment.TopRight ? StringAlignment.Far : StringAlignment.Near;
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
+        }
+
         void ApplyAppearance()
         {
             if (Appearance == null) return;
