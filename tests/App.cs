@@ -95,7 +95,12 @@ public abstract class App : IDisposable
     /// </summary>
     protected static void Raise(object target, string handler, EventArgs e)
     {
-        target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new[] { target, e });
+        Call(target, handler, target, e);
+    }
+
+    protected static void Call(object target, string method, params object[] args)
+    {
+        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
     }
 
     protected static T Field<T>(object target, string name)

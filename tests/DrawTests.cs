@@ -150,9 +150,21 @@ public class DrawTests : App
         for (int i = 0; i < 60; i++)
         {
             List<string> list = new List<string> { "A", "VIP" };
-            main.GetType().GetMethod("RandomList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { list });
+            Call(main, "RandomList", list);
             first.Add(list[0]);
         }
         Assert.Equal(2, first.Count);
+    }
+
+    [Fact]
+    public void WinnersThatCannotBeSavedAreLoggedWithTheTime()
+    {
+        Start();
+        DBHelper.Update(new ArrayList { "drop view vb_Prize_HadNum;", "drop table tb_Employee;" });
+        Prize.Id = "1";
+        Flash.FlashList = new List<string> { "N01" };
+        Call(main, "SaveLucky");
+        string log = File.ReadAllText(Path.Combine(Application.StartupPath, "Error.log"));
+        Assert.Matches(@"(?s)^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d SaveLucky: .*tb_Employee", log);
     }
 }
