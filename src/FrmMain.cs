@@ -686,7 +686,10 @@ namespace Avatar
             }
 
 
-            for (int i = 0; i < Prize.CurNum; i++)
+            // Only names that can still win are drawn; with fewer of them than places, the round
+            // takes the ones there are.
+            int free = new HashSet<string>(Flash.AllEmployeeList.FindAll(n => !Flash.AllLuckyList.Contains(n) && !Flash.AllVIPList.Contains(n))).Count;
+            for (int i = 0; i < Prize.CurNum && i < free; i++)
             {
                 //获取随机 名单 号码
                 while (true)

@@ -130,6 +130,23 @@ public class DrawTests : App
         Assert.Empty(Flash.AllLuckyList);
     }
 
+    [Fact]
+    public void RoundWithMorePlacesThanNamesLeftDrawsTheNamesThereAre()
+    {
+        IniHelper.WriteInt("Main", "StopInterval", 100);
+        DBHelper.Update(new ArrayList
+        {
+            "insert into tb_Prize (Title, PrizeName, AllNum, PerNum, Sort) values ('一等奖', '电脑', 3, 3, 1);",
+            "insert into tb_Employee (Number) values ('A');",
+            "insert into tb_Employee (Number) values ('B');",
+        });
+        Start();
+        Key(Keys.Space);
+        Key(Keys.Space);
+        Pump(() => AHelper.CurGameStatus == GameStatus.GamePause && !Field<Timer>(main, "tmrFlash").Enabled);
+        Assert.Equal(new[] { "A", "B" }, Winners().Keys.OrderBy(n => n));
+    }
+
     static IEnumerable<Control> All(Control parent)
     {
         foreach (Control c in parent.Controls)
