@@ -180,12 +180,11 @@ namespace Avatar
 
                         // Full screen sets TopMost, which would keep a modal dialog behind the
                         // form. It is cleared while the dialog is open and restored afterwards.
-                        // The local variable hides the property of the same name.
-                        bool TopMost = this.TopMost;
+                        bool topMost = this.TopMost;
                         this.TopMost = false;
                         FrmEmployee frm = new FrmEmployee();
                         frm.ShowDialog();
-                        this.TopMost = TopMost;
+                        this.TopMost = topMost;
                     }
                     else
                     {                        
@@ -393,36 +392,36 @@ namespace Avatar
 
         private void barBtnStep1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool TopMost = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
 
 
             FrmSetting frm = new FrmSetting();
             frm.ShowDialog();
 
-            this.TopMost = TopMost;            
+            this.TopMost = topMost;            
         }
 
         private void barBtnStep2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool TopMost = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
 
             FrmPrize frm = new FrmPrize();
             frm.ShowDialog();            
 
-            this.TopMost = TopMost;        
+            this.TopMost = topMost;        
         }
 
         private void barBtnStep3_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool TopMost = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
 
             FrmEmployee frm = new FrmEmployee();
             frm.ShowDialog();            
 
-            this.TopMost = TopMost;        
+            this.TopMost = topMost;        
         }
 
         private void barBtnStep4_ItemClick(object sender, ItemClickEventArgs e)
@@ -465,24 +464,24 @@ namespace Avatar
 
         private void barBtnRegister_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool TopMost = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
 
             FrmRegMachine frm = new FrmRegMachine();
             frm.ShowDialog();            
 
-            this.TopMost = TopMost;
+            this.TopMost = topMost;
         }
 
         private void barBtnWeixin_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool TopMost = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
 
             FrmWeixin frm = new FrmWeixin();
             frm.ShowDialog();            
 
-            this.TopMost = TopMost;
+            this.TopMost = topMost;
         }
 
         private void barBtnBuy_ItemClick(object sender, ItemClickEventArgs e)
@@ -521,14 +520,14 @@ namespace Avatar
                     lblLucky.Text = "当前没有奖项，请先设置好奖项！";
                     lblLucky.Left = (Width - lblLucky.Width) / 2;
 
-                    bool TopMost = this.TopMost;
+                    bool topMost = this.TopMost;
                     this.TopMost = false;
 
 
                     FrmPrize frm = new FrmPrize();
                     frm.ShowDialog();
 
-                    this.TopMost = TopMost;
+                    this.TopMost = topMost;
                     return;
                 }
             }
