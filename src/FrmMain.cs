@@ -63,7 +63,6 @@ namespace Avatar
             lblSubTitle.Font = new Font(Setting.SubTitleFamily, Setting.SubTitleSize);
             lblSubTitle.ForeColor = Setting.SubTitleColor;
             lblSubTitle.BackColor = Color.Transparent;
-            lblSubTitle.BackColor = Color.Transparent;
             lblSubTitle.MouseDown += new MouseEventHandler(lblSubTitle_MouseDown);
             lblSubTitle.MouseMove += new MouseEventHandler(lblSubTitle_MouseMove);
             lblSubTitle.MouseWheel += new MouseEventHandler(lblSubTitle_MouseWheel);
@@ -75,7 +74,6 @@ namespace Avatar
             lblLucky.Text = Setting.Lucky;
             lblLucky.Font = new Font(Setting.LuckyFamily, Setting.LuckySize);
             lblLucky.ForeColor = Setting.LuckyColor;
-            lblLucky.BackColor = Color.Transparent;
             lblLucky.BackColor = Color.Transparent;
             lblLucky.MouseDown += new MouseEventHandler(lblLucky_MouseDown);
             lblLucky.MouseMove += new MouseEventHandler(lblLucky_MouseMove);
